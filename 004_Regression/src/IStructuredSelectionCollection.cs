@@ -1,0 +1,9 @@
+namespace DataPerformer
+{
+    /// <summary>
+    /// Collection of structured data selections.
+    /// </summary>
+    public interface IStructuredSelectionCollection
+    {
+    }
+}
