@@ -2,6 +2,9 @@ using BaseTypes;
 using BaseTypes.CSharp;
 using Xunit;
 
+// Windows Forms under Mono is not safe for windows made on several threads at once.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
 namespace ScientificTests
 {
     public class BaseTypesTests
