@@ -4,6 +4,13 @@ using System.Globalization;
 using BaseTypes;
 using BaseTypes.CSharp;
 using CommonUI;
+using System.Collections;
+using System.IO;
+using System.Threading;
+using System.Xml;
+using AstronomyDB;
+using DataWarehouse;
+using RemoteDataWarehouseWrapper;
 using System.Windows.Forms;
 
 namespace Start
@@ -25,8 +32,16 @@ namespace Start
                 case "hosts":
                     Hosts();
                     return 0;
+                case "server":
+                    Server.StartServer("Astronomy.rem", 8080, AstronomyWarehouse.GetInterface(args[1]), new GuidStringConverter());
+                    Console.WriteLine("Serving " + args[1] + " at tcp://localhost:8080/Astronomy.rem; Ctrl+C stops.");
+                    Thread.Sleep(Timeout.Infinite);
+                    return 0;
+                case "warehouse":
+                    Warehouse(args[1], args[2]);
+                    return 0;
             }
-            Console.Error.WriteLine("Usage: Start types <value> [<size> ...] | hosts");
+            Console.Error.WriteLine("Usage: Start types <value> [<size> ...] | hosts | server <database> | warehouse <server> <file>");
             return 1;
         }
 
@@ -50,6 +65,48 @@ namespace Start
             }
             Console.WriteLine("SelectedHosts: " + string.Join(", ", hostList.SelectedHosts));
             Application.Run(form);
+        }
+
+        class User : IUser
+        {
+            public string Login { get { return "astronomer"; } }
+            public string Password { get { return "stars"; } }
+            public object Key { get { return "example"; } }
+        }
+
+        static void Warehouse(string server, string file)
+        {
+            IUser user = new User();
+            IDatabaseInterface data = AstronomyWarehouse.GetInterface(server);
+            DatabaseInterface warehouse = new DatabaseInterface(user, data);
+            XmlElement root = warehouse.GetTree(null).SelectSingleNode("/Root/BinaryNode") as XmlElement;
+            string directory = warehouse.AddDirectory(root.GetAttribute("BinaryNodeId"), "Example", "The example's directory", "");
+            string ext = Path.GetExtension(file).TrimStart('.');
+            string id = warehouse.AddData(directory, Path.GetFileNameWithoutExtension(file), "The example's file", File.ReadAllBytes(file), ext);
+            PrintTree(warehouse);
+            string readExt = null;
+            byte[] bytes = warehouse.GetData(id, ref readExt);
+            Console.WriteLine("Data: " + bytes.Length + " bytes, extension " + readExt);
+            foreach (DictionaryEntry item in data.GetItems(user.Login, user.Password, user.Key, ext))
+            {
+                Console.WriteLine("Item ." + ext + ": " + item.Key + " " + ((object[])item.Value)[0]);
+            }
+            warehouse.UpdateData(id, "Renamed", "The renamed file");
+            warehouse.UpdateData(id, new byte[] { 1, 2, 3 });
+            warehouse.UpdateDirectory(directory, "Renamed directory", "The renamed directory");
+            PrintTree(warehouse);
+            warehouse.RemoveData(id);
+            warehouse.RemoveDirectory(directory);
+            PrintTree(warehouse);
+        }
+
+        static void PrintTree(DatabaseInterface warehouse)
+        {
+            XmlTextWriter writer = new XmlTextWriter(Console.Out);
+            writer.Formatting = Formatting.Indented;
+            warehouse.GetTree(null).DocumentElement.WriteTo(writer);
+            writer.Flush();
+            Console.WriteLine();
         }
 
         static void Types(string[] args)

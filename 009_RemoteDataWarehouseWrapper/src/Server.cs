@@ -10,9 +10,9 @@ namespace RemoteDataWarehouseWrapper
 {
     public class Server : MarshalByRefObject, IRemote
     {
-        protected IHashDictionaryConverter converter;
+        protected static IHashDictionaryConverter converter;
         private static IChannel channel;
-        protected IDatabaseInterface data;
+        protected static IDatabaseInterface data;
 
         void IRemote.Login(string login, string password, object key)
         {
@@ -31,12 +31,12 @@ namespace RemoteDataWarehouseWrapper
 
         string IRemote.AddData(string login, string password, object key, string parentId, string name, string description, byte[] data, string ext)
         {
-            return this.data.AddData(login, password, key, parentId, name, description, data, ext);
+            return Server.data.AddData(login, password, key, parentId, name, description, data, ext);
         }
 
         void IRemote.UpdateData(string login, string password, object key, string id, byte[] data)
         {
-            this.data.UpdateData(login, password, key, id, data);
+            Server.data.UpdateData(login, password, key, id, data);
         }
 
         string IRemote.AddDirectory(string login, string password, object key, string parentId, string name, string description, string ext)
@@ -71,6 +71,8 @@ namespace RemoteDataWarehouseWrapper
 
         public static void StartServer(string name, int port, IDatabaseInterface inter, IHashDictionaryConverter converter)
         {
+            data = inter;
+            Server.converter = converter;
             IDictionary properties = new Hashtable();
             properties["port"] = port;
             channel = new TcpServerChannel(properties, null);
