@@ -9,6 +9,9 @@ using System.IO;
 using System.Threading;
 using System.Xml;
 using AstronomyDB;
+using BitmapConsumer;
+using DiagramUI;
+using ImageTransformations;
 using DataWarehouse;
 using RemoteDataWarehouseWrapper;
 using System.Windows.Forms;
@@ -37,11 +40,14 @@ namespace Start
                     Console.WriteLine("Serving " + args[1] + " at tcp://localhost:8080/Astronomy.rem; Ctrl+C stops.");
                     Thread.Sleep(Timeout.Infinite);
                     return 0;
+                case "transform":
+                    Transform(args[1]);
+                    return 0;
                 case "warehouse":
                     Warehouse(args[1], args[2]);
                     return 0;
             }
-            Console.Error.WriteLine("Usage: Start types <value> [<size> ...] | hosts | server <database> | warehouse <server> <file>");
+            Console.Error.WriteLine("Usage: Start types <value> [<size> ...] | hosts | server <database> | warehouse <server> <file> | transform <picture>");
             return 1;
         }
 
@@ -107,6 +113,15 @@ namespace Start
             warehouse.GetTree(null).DocumentElement.WriteTo(writer);
             writer.Flush();
             Console.WriteLine();
+        }
+
+        static void Transform(string picture)
+        {
+            SourceBitmap source = new SourceBitmap(picture);
+            new NamedComponent(Path.GetFileName(picture), source, source.Bitmap);
+            ColorTransformer transformer = new ColorTransformer();
+            transformer.Provider = source;
+            Application.Run(new FormColorTransformer(new NamedComponent("Colour transformer", transformer, null)));
         }
 
         static void Types(string[] args)

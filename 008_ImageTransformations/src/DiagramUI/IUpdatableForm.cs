@@ -1,0 +1,10 @@
+namespace DiagramUI
+{
+    /// <summary>
+    /// A form that can show its object anew.
+    /// </summary>
+    public interface IUpdatableForm
+    {
+        void UpdateFormUI();
+    }
+}
