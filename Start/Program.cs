@@ -11,6 +11,9 @@ using System.Xml;
 using AstronomyDB;
 using BitmapConsumer;
 using DiagramUI;
+using FormulaEditor;
+using System.Drawing;
+using System.Drawing.Imaging;
 using ImageTransformations;
 using DataWarehouse;
 using RemoteDataWarehouseWrapper;
@@ -43,11 +46,14 @@ namespace Start
                 case "transform":
                     Transform(args[1]);
                     return 0;
+                case "formula":
+                    Formula(args[1]);
+                    return 0;
                 case "warehouse":
                     Warehouse(args[1], args[2]);
                     return 0;
             }
-            Console.Error.WriteLine("Usage: Start types <value> [<size> ...] | hosts | server <database> | warehouse <server> <file> | transform <picture>");
+            Console.Error.WriteLine("Usage: Start types <value> [<size> ...] | hosts | server <database> | warehouse <server> <file> | transform <picture> | formula <out.png>");
             return 1;
         }
 
@@ -122,6 +128,51 @@ namespace Start
             ColorTransformer transformer = new ColorTransformer();
             transformer.Provider = source;
             Application.Run(new FormColorTransformer(new NamedComponent("Colour transformer", transformer, null)));
+        }
+
+        static void Formula(string png)
+        {
+            // A root of x_i of degree 3, a with upper index 2 and lower index k, a series 1 of y_j.
+            MathFormula formula = new MathFormula(0, PureDrawableSymbol.Sizes);
+            formula.Add(new RootSymbol());
+            formula[0][0].Add(new SubscriptedSymbol("x", "i"));
+            formula[0][1].Add(new PoweredIndexedSymbol('3', 0, false, "3"));
+            formula.Add(new PoweredIndexedSymbol('a', 0, true, "a"));
+            formula[1][0].Add(new PoweredIndexedSymbol('2', 0, false, "2"));
+            formula[1][1].Add(new PoweredIndexedSymbol('k', 0, true, "k"));
+            formula.Add(new SeriesSymbol(1));
+            formula[2][0].Add(new SubscriptedSymbol("y", "j"));
+            MathFormulaDrawable drawable = new MathFormulaDrawable(formula, DrawableConverter.Object);
+            drawable.CalculateFullRelativeRectangle();
+            Rectangle full = drawable.FullRelativeRectangle;
+            drawable.Position = new Point(10, 10 - full.Y);
+            drawable.CalculatePositions();
+
+            // The formula, and under it each symbol's palette picture and palette cell.
+            Control control = new Control();
+            FormulaEditorPerformer performer = new FormulaEditorPerformer(control);
+            int cell = (int)(1.2f * PureDrawableSymbol.FontsBold[0].Height);
+            using (Bitmap bitmap = new Bitmap(Math.Max(full.Width + 20, 500), full.Height + 3 * cell + 30))
+            using (Graphics g = Graphics.FromImage(bitmap))
+            {
+                g.Clear(Color.White);
+                drawable.Draw(g);
+                int x = 10;
+                foreach (MathSymbol each in new MathSymbol[] { drawable[0], drawable[0][0][0], drawable[1], drawable[2] })
+                {
+                    IDrawableSymbol symbol = each as IDrawableSymbol;
+                    symbol.Prepare(performer);
+                    g.DrawImage(symbol.PureDrawable.Image, x, full.Height + 20);
+                    symbol.PureDrawable.RectForShow = new Rectangle(0, 0, symbol.StandardWidth, cell);
+                    symbol.CalculateRectangleForShow();
+                    g.TranslateTransform(x, full.Height + 2 * cell + 20);
+                    symbol.DrawOnComponent(g, PureDrawableSymbol.SymbolBrush, PureDrawableSymbol.LinePen);
+                    g.ResetTransform();
+                    x += Math.Max(symbol.PureDrawable.Image.Width, symbol.PureDrawable.RectForShow.Width) + 20;
+                }
+                bitmap.Save(png, ImageFormat.Png);
+            }
+            Console.WriteLine("Formula drawn into " + png);
         }
 
         static void Types(string[] args)
