@@ -456,6 +456,8 @@ namespace ImageTransformations
       {
         BitmapConsumerLink.Update(transformer);
         this.Refresh();
+        // Under Mono the form's Refresh repaints only its own children, not the bitmap panel.
+        panelBmp.Refresh();
       }
       catch(Exception exp)
       {
