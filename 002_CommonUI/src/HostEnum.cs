@@ -6,33 +6,23 @@ namespace Network
 {
 	public enum ResourceScope
 	{
-		Connected = 1,
-		GlobalNet = 2,
-		Remembered = 3,
 		Context = 5
 	}
 
 	public enum ResourceType
 	{
-		Any = 0,
-		Disk = 1,
-		Print = 2
+		Disk = 1
 	}
 
 	public enum ResourceUsage
 	{
-		Connectable = 0x1,
-		Container = 0x2,
-		Attached = 0x10,
-		All = Connectable | Container | Attached
+		// Connectable, container and attached.
+		All = 0x13
 	}
 
 	public enum ResourceDisplayType
 	{
-		Generic = 0,
-		Domain = 1,
-		Server = 2,
-		Share = 3
+		Server = 2
 	}
 
 	/// <summary>

@@ -27,6 +27,9 @@ namespace FormulaEditor
         public static readonly Brush WhiteBrush = new SolidBrush(Color.White);
         public static readonly Pen LinePen = new Pen(Color.Black);
 
+        /// <summary>
+        /// The formula that holds the symbol.
+        /// </summary>
         private MathFormula formula;
         private Point position;
         private Font font;
@@ -142,11 +145,6 @@ namespace FormulaEditor
         public Bitmap Image
         {
             get { return image; }
-        }
-
-        public MathFormula Formula
-        {
-            get { return formula; }
         }
 
         public void SetToFormula(MathFormula formula)
