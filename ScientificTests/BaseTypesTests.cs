@@ -1,3 +1,4 @@
+using System.Globalization;
 using BaseTypes;
 using BaseTypes.CSharp;
 using Xunit;
@@ -19,8 +20,24 @@ namespace ScientificTests
             Assert.Equal("bool", creator.GetType(true));
             Assert.Equal("false", creator.GetDefaultValue(false));
             Assert.Equal("object", creator.GetType("text"));
-            Assert.Equal("text", creator.GetDefaultValue("text"));
+            Assert.Equal("@\"say \"\"hi\"\"\"", creator.GetDefaultValue("say \"hi\""));
+            Assert.Equal("@\"\"", creator.GetDefaultValue(FixedTypes.String));
             Assert.Equal("object", creator.GetType(3));
+        }
+
+        [Fact]
+        public void LiteralsKeepTheDecimalPointInAnyCulture()
+        {
+            CultureInfo current = CultureInfo.CurrentCulture;
+            CultureInfo.CurrentCulture = new CultureInfo("de-DE");
+            try
+            {
+                Assert.Equal("2.5", creator.GetDefaultValue(2.5));
+            }
+            finally
+            {
+                CultureInfo.CurrentCulture = current;
+            }
         }
 
         [Fact]
@@ -34,7 +51,7 @@ namespace ScientificTests
             Assert.Equal("new object[2,3,5]", creator.GetDefaultValue(objects));
             ArrayReturnType nested = new ArrayReturnType(new ArrayReturnType(1.0, new int[] { 2 }, false), new int[] { 7 }, false);
             Assert.Equal("double[][]", creator.GetType(nested));
-            Assert.Equal("new double[][7]", creator.GetDefaultValue(nested));
+            Assert.Equal("new double[7][]", creator.GetDefaultValue(nested));
         }
 
         [Fact]

@@ -26,6 +26,15 @@ namespace ScientificTests
             return drawable;
         }
 
+        static void Draw(IDrawableSymbol symbol)
+        {
+            using (Bitmap bitmap = new Bitmap(100, 100))
+            using (Graphics g = Graphics.FromImage(bitmap))
+            {
+                symbol.DrawSelf(g);
+            }
+        }
+
         static Rectangle Full(MathFormula formula)
         {
             return (formula as MathFormulaDrawable).FullRelativeRectangle;
@@ -64,6 +73,12 @@ namespace ScientificTests
             Assert.Equal(own.Width + (int)(lower.Width * 1.5), symbol.PureDrawable.FullRelativeRectangle.Width);
             Assert.Equal(new Point(100 + own.Width, 200 - upper.Height / 2), (symbol[0] as MathFormulaDrawable).Position);
             Assert.Equal(new Point(100 + own.Width, 200 + upper.Height / 2), (symbol[1] as MathFormulaDrawable).Position);
+            // The full rectangle holds the symbol and both indexes where they are placed.
+            Rectangle full = symbol.PureDrawable.FullRelativeRectangle;
+            full.Offset(100, 200);
+            Assert.True(full.Contains(new Rectangle(100 + own.X, 200 + own.Y, own.Width, own.Height)));
+            Assert.True(full.Contains(new Rectangle(100 + own.Width + upper.X, 200 - upper.Height / 2 + upper.Y, upper.Width, upper.Height)));
+            Assert.True(full.Contains(new Rectangle(100 + own.Width + lower.X, 200 + upper.Height / 2 + lower.Y, lower.Width, lower.Height)));
 
             Assert.Equal(0, LayOut(3, new PoweredIndexedSymbol('a', 0, true, "a"))[0].Count);
             PoweredIndexedSymbolDrawable clone = symbol.Clone() as PoweredIndexedSymbolDrawable;
@@ -85,6 +100,14 @@ namespace ScientificTests
             Assert.Equal(own.Width + child.Width, full.Width);
             Assert.Equal(new Point(100 + own.Width, 200 - child.Height / 2), (series[0] as MathFormulaDrawable).Position);
             Assert.Equal(7, (series.Clone() as SeriesSymbolDrawable).Index);
+
+            // At the last level the series has no child and still lays out and draws; set to a
+            // shallower formula, it takes its child again.
+            SeriesSymbolDrawable last = LayOut(3, new SeriesSymbol(7))[0] as SeriesSymbolDrawable;
+            Assert.Equal(0, last.Count);
+            Draw(last);
+            last.SetToFormula(new MathFormula(2, PureDrawableSymbol.Sizes));
+            Assert.Equal(1, last.Count);
         }
 
         [Fact]
@@ -94,6 +117,7 @@ namespace ScientificTests
             Assert.Equal(0, symbol.Count);
             Assert.Equal(symbol.PureDrawable.RelativeRectangle, symbol.PureDrawable.FullRelativeRectangle);
             Assert.Equal("max", (symbol.Clone() as SubscriptedSymbolDrawable).Pair.Second);
+            Draw(LayOut(3, new SubscriptedSymbol("x", "max"))[0] as IDrawableSymbol);
         }
 
         [Fact]
@@ -107,6 +131,12 @@ namespace ScientificTests
                 Bitmap image = symbol.PureDrawable.Image;
                 Assert.Equal(0, image.GetPixel(1, 1).A);
                 Assert.Equal(255, image.GetPixel(0, 0).A);
+
+                // The picture is wide enough for a long subscript.
+                symbol = LayOut(0, new SubscriptedSymbol("x", "maximum"))[0] as IDrawableSymbol;
+                symbol.Prepare(performer);
+                Graphics gr = PureDrawableSymbol.Graphics;
+                Assert.True(symbol.PureDrawable.Image.Width >= gr.MeasureString("x", PureDrawableSymbol.FontsBold[0]).Width + gr.MeasureString("maximum", PureDrawableSymbol.FontsBold[1]).Width);
             }
         }
     }

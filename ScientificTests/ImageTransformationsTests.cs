@@ -103,6 +103,17 @@ namespace ScientificTests
                 Find<Button>(form, "buttonAcceptPar").PerformClick();
                 Assert.Equal(0.25, transformer["c"]);
 
+                // A cleared value shows its error, which the timer closes, and the constant stays.
+                constants.Rows[1][1] = DBNull.Value;
+                using (Timer timer = new Timer())
+                {
+                    timer.Tick += delegate { timer.Stop(); Application.OpenForms[Application.OpenForms.Count - 1].Close(); };
+                    timer.Start();
+                    Find<Button>(form, "buttonAcceptPar").PerformClick();
+                }
+                Assert.Equal(0.25, transformer["c"]);
+                constants.Rows[1][1] = 0.25;
+
                 Find<TabControl>(form, "tabControlMain").SelectedIndex = 0;
                 Find<Button>(form, "buttonRefresh").PerformClick();
                 // (10, 20, 200) at (1, 1) becomes (245, 10, 50).

@@ -52,9 +52,10 @@ namespace ScientificTests
         public void EveryCallReachesTheDatabase()
         {
             string path = MakeDatabase();
-            DatabaseInterface warehouse = new DatabaseInterface(new User(), new AstronomyWarehouse(path));
+            AstronomyWarehouse astronomy = new AstronomyWarehouse(path);
+            DatabaseInterface warehouse = new DatabaseInterface(new User(), astronomy);
             string directory = warehouse.AddDirectory(Root, "Stars", "Star data", "");
-            string sub = warehouse.AddDirectory(directory, "Spectra", "", "");
+            string sub = warehouse.AddDirectory(directory, "Spectra", "", "spc");
             string id = warehouse.AddData(sub, "Vega", "A star", new byte[] { 1, 2, 3 }, "spc");
             string other = warehouse.AddData(directory, "Sirius", "", new byte[] { 4 }, "txt");
 
@@ -70,9 +71,16 @@ namespace ScientificTests
             warehouse.UpdateData(id, "Altair", "Another star");
             warehouse.UpdateData(id, new byte[] { 9, 8 });
             warehouse.UpdateDirectory(sub, "Lines", "Spectral lines");
-            XmlNode data = Find(new AstronomyWarehouse(path), xpath);
-            Assert.Equal("Altair", data.Attributes["BinaryName"].Value);
-            Assert.Equal("Lines", data.ParentNode.Attributes["BinaryNodeName"].Value);
+            // The tree in memory reads as the one loaded again.
+            foreach (IDatabaseInterface tree in new IDatabaseInterface[] { astronomy, new AstronomyWarehouse(path) })
+            {
+                XmlNode data = Find(tree, xpath);
+                Assert.Equal("Altair", data.Attributes["BinaryName"].Value);
+                Assert.Equal("Another star", data["Description"].InnerText);
+                Assert.Equal("Lines", data.ParentNode.Attributes["BinaryNodeName"].Value);
+                Assert.Equal("Spectral lines", data.ParentNode["Description"].InnerText);
+                Assert.Equal("spc", data.ParentNode.Attributes["BinaryNodeExtention"].Value);
+            }
             Assert.Equal(new byte[] { 9, 8 }, warehouse.GetData(id, ref ext));
 
             warehouse.RemoveData(other);

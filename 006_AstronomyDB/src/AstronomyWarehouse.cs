@@ -262,6 +262,9 @@ namespace AstronomyDB
             XmlAttribute att3 = doc.CreateAttribute("BinaryNodeName");
             att3.Value = name;
             node2.Attributes.Append(att3);
+            XmlAttribute att4 = doc.CreateAttribute("BinaryNodeExtention");
+            att4.Value = ext;
+            node2.Attributes.Append(att4);
             XmlElement desc = doc.CreateElement("Description");
             desc.InnerText = description;
             node2.AppendChild(desc);
@@ -276,12 +279,16 @@ namespace AstronomyDB
         {
             Guid g = new Guid(Id);
             ad.UpdateBinaryDataName(g, name, description);
+            dic[g].SetAttribute("BinaryName", name);
+            dic[g]["Description"].InnerText = description;
         }
 
         void IDatabaseInterface.UpdateDirectory(string login, string password, object key, string id, string name, string description)
         {
             Guid g = new Guid(id);
             ad.UpdateBinaryTreeName(g, name, description);
+            dic[g].SetAttribute("BinaryNodeName", name);
+            dic[g]["Description"].InnerText = description;
         }
 
         void IDatabaseInterface.RemoveData(string login, string password, object key, string id)
@@ -299,6 +306,10 @@ namespace AstronomyDB
             Guid g = new Guid(id);
             ad.DeleteBinaryTree(g);
             XmlElement node = dic[g];
+            foreach (XmlElement e in node.SelectNodes(".//BinaryNode|.//Binary"))
+            {
+                dic.Remove(new Guid(e.GetAttribute(e.Name + "Id")));
+            }
             XmlElement xe = node.ParentNode as XmlElement;
             xe.RemoveChild(node);
             dic.Remove(g);

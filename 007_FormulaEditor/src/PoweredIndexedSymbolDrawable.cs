@@ -122,24 +122,23 @@ namespace FormulaEditor
                     // Index width is scaled by 1.5, e.g. a 20-pixel index adds 30 pixels; only the
                     // wider of the two indexes widens the symbol.
                     fstBaseWidth = (int)(childFormulaRect.Width * 1.5);
-                    deltaHeight = childRect.Height / 2 + childFormulaRect.Height;
-                    fullHeight = childRect.Y + deltaHeight;
+                    deltaHeight = childFormulaRect.Height;
+                    fullHeight = childRect.Y - deltaHeight;
                 }
-                // When both indexes hold content, the second one's height overwrites the first, so
-                // fullHeight follows child 1 only.
+                // The taller index sets the room above and below the symbol.
                 if (this[1].Count > 0)
                 {
                     MathFormulaDrawable child = this[1] as MathFormulaDrawable;
                     Rectangle childFormulaRect = child.FullRelativeRectangle;
                     sndBaseWidth = (int)(childFormulaRect.Width * 1.5);
-                    deltaHeight = childRect.Height / 2 + childFormulaRect.Height;
-                    fullHeight = childRect.Y + deltaHeight;
+                    deltaHeight = Math.Max(deltaHeight, childFormulaRect.Height);
+                    fullHeight = childRect.Y - deltaHeight;
                 }
             }
             pDrawable.FullRelativeRectangleX = 0;
             pDrawable.FullRelativeRectangleY = fullHeight;
             pDrawable.FullRelativeRectangleWidth = baseWidth + (fstBaseWidth > sndBaseWidth ? fstBaseWidth : sndBaseWidth);
-            pDrawable.FullRelativeRectangleHeight = childRect.Height;
+            pDrawable.FullRelativeRectangleHeight = childRect.Height + 2 * deltaHeight;
         }
 
         #endregion
@@ -190,7 +189,7 @@ namespace FormulaEditor
 
         public void CalculateRelativeRectangle()
         {
-            Font font = PureDrawableSymbol.FontsBold[level];
+            Font font = italic ? PureDrawableSymbol.FontsItalic[level] : PureDrawableSymbol.FontsBold[level];
             // Height is one font height, placed symmetrically about the baseline y = 0 by the next
             // lines.
             int deltaHeight = (int)(1.0 * font.Height);
@@ -253,6 +252,8 @@ namespace FormulaEditor
             gr.DrawRectangle(pen, 0, 0, width - 1, height - 1);
             gr.DrawString(s, pDrawable.Font, PureDrawableSymbol.SymbolBrush, gr.MeasureString("i", pDrawable.Font).Width / 2, 0);
             gr.Dispose();
+            pen.Dispose();
+            brush.Dispose();
             // The white fill becomes transparent, leaving the black frame and the glyph.
             bmp.MakeTransparent(Color.White);
             pDrawable.SetImage(bmp);

@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Drawing;
 
 namespace FormulaEditor
@@ -62,9 +63,9 @@ namespace FormulaEditor
             else
                 pDrawable.Font = PureDrawableSymbol.FontsBold[level];
             pDrawable.WidthInsert = (int)(PureDrawableSymbol.Graphics.MeasureString("y", pDrawable.Font, 100).Width);
-            // Clears children before adding, so calling SetToFormula twice does not stack child
-            // formulas.
-            children.Clear();
+            // Starts a new child list, so calling SetToFormula twice neither stacks child formulas
+            // nor meets the null that the last level leaves.
+            children = new List<MathFormula>();
             // A child is made only if a deeper level exists; otherwise children is set to null.
             if (level < sizes.Length - 1)
             {
@@ -130,9 +131,8 @@ namespace FormulaEditor
             int x = pDrawable.Position.X;
             g.DrawString(s, pDrawable.Font, PureDrawableSymbol.SymbolBrush, x, y);
             String ind = Index.ToString();
-            // Reads the font one level deeper, so the level must be below the last entry of
-            // FontsBold.
-            Font ifont = PureDrawableSymbol.FontsBold[level + 1];
+            // Reads the font one level deeper; the last level keeps its own.
+            Font ifont = PureDrawableSymbol.FontsBold[Math.Min(level + 1, PureDrawableSymbol.FontsBold.Length - 1)];
             g.DrawString(ind, ifont, PureDrawableSymbol.SymbolBrush,
                 x + w, y + (int)pDrawable.Font.Height / 2);
         }
@@ -143,9 +143,8 @@ namespace FormulaEditor
         public void CalculateRelativeRectangle()
         {
             Font font = PureDrawableSymbol.FontsBold[level];
-            // Needs FontsBold[level + 1], so this fails at the deepest level, where no child
-            // exists.
-            Font fontIndex = PureDrawableSymbol.FontsBold[level + 1];
+            // The index font is one level deeper; the last level keeps its own.
+            Font fontIndex = PureDrawableSymbol.FontsBold[Math.Min(level + 1, PureDrawableSymbol.FontsBold.Length - 1)];
             int height = (int)(1.0 * font.Height);
             int heightIndexed = (int)(1.0 * fontIndex.Height);
             int width = (int)(PureDrawableSymbol.Graphics.MeasureString(s, font).Width);
@@ -218,6 +217,8 @@ namespace FormulaEditor
             // The index is drawn in the lower half of the image, right after the symbol text.
             gr.DrawString(Index.ToString(), PureDrawableSymbol.FontsBold[1], PureDrawableSymbol.SymbolBrush, q + width1, (int)(height / 2));
             gr.Dispose();
+            pen.Dispose();
+            brush.Dispose();
             bmp.MakeTransparent(Color.White);
             pDrawable.SetImage(bmp);
         }

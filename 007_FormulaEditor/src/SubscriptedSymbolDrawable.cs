@@ -114,9 +114,8 @@ namespace FormulaEditor
             int w = (int)g.MeasureString(s, pDrawable.Font).Width;
             int x = pDrawable.Position.X;
             g.DrawString(s, pDrawable.Font, PureDrawableSymbol.SymbolBrush, x, y);
-            // The subscript uses the next level's font, so the level must be below the last entry
-            // of FontsBold.
-            Font ifont = PureDrawableSymbol.FontsBold[level + 1];
+            // The subscript uses the next level's font; the last level keeps its own.
+            Font ifont = PureDrawableSymbol.FontsBold[Math.Min(level + 1, PureDrawableSymbol.FontsBold.Length - 1)];
             g.DrawString(sub, ifont, PureDrawableSymbol.SymbolBrush,
                 x + w, y + (int)pDrawable.Font.Height / 2);
         }
@@ -126,8 +125,8 @@ namespace FormulaEditor
 
         public void CalculateRelativeRectangle()
         {
-            Font font = PureDrawableSymbol.FontsBold[level];
-            Font fontIndex = PureDrawableSymbol.FontsBold[level + 1];
+            Font font = PureDrawableSymbol.FontsItalic[level];
+            Font fontIndex = PureDrawableSymbol.FontsBold[Math.Min(level + 1, PureDrawableSymbol.FontsBold.Length - 1)];
             int height = (int)(1.0 * font.Height);
             // Width covers the symbol plus the subscript, so no room is added for children.
             int width = (int)(PureDrawableSymbol.Graphics.MeasureString(s, font).Width + PureDrawableSymbol.Graphics.MeasureString(sub, fontIndex).Width);
@@ -163,7 +162,8 @@ namespace FormulaEditor
             Graphics cGr = Graphics.FromHwnd(control.Handle);
             Font strFont = pDrawable.Font;
             int height = (int)(1.2f * strFont.Height);
-            int width = (int)cGr.MeasureString(s + "iw", strFont).Width;
+            // Room for the subscript after the symbol, and at least that of a "w".
+            int width = (int)Math.Max(cGr.MeasureString(s + "iw", strFont).Width, cGr.MeasureString(s + "i", strFont).Width + cGr.MeasureString(sub, PureDrawableSymbol.FontsBold[1]).Width);
             int width1 = (int)cGr.MeasureString(s, strFont).Width;
             cGr.Dispose();
             Bitmap bmp = new Bitmap(width, height);
@@ -176,6 +176,8 @@ namespace FormulaEditor
             gr.DrawString(s, pDrawable.Font, PureDrawableSymbol.SymbolBrush, q, 0);
             gr.DrawString(sub, PureDrawableSymbol.FontsBold[1], PureDrawableSymbol.SymbolBrush, q + width1, (int)(height / 2));
             gr.Dispose();
+            pen.Dispose();
+            brush.Dispose();
             bmp.MakeTransparent(Color.White);
             pDrawable.SetImage(bmp);
         }

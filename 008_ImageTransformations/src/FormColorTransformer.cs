@@ -461,7 +461,7 @@ namespace ImageTransformations
       }
       catch(Exception exp)
       {
-        exp = exp;
+        DefaultForm.ShowError(this, exp);
       }
     }
 
@@ -481,11 +481,18 @@ namespace ImageTransformations
 
     private void buttonAcceptPar_Click(object sender, System.EventArgs e)
     {
-      foreach(DataRow row in dataTableConstants.Rows)
+      try
       {
-        string name = (string)row[0];
-        double val = (double)row[1];
-        transformer[name] = val;
+        foreach(DataRow row in dataTableConstants.Rows)
+        {
+          string name = (string)row[0];
+          double val = (double)row[1];
+          transformer[name] = val;
+        }
+      }
+      catch (Exception exp)
+      {
+        DefaultForm.ShowError(this, exp);
       }
     }
 

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 using BaseTypes.Interfaces;
 
 namespace BaseTypes.CSharp
@@ -67,9 +68,17 @@ namespace BaseTypes.CSharp
                 // The element name is built with GetType, not GetDefaultValue, because the literal
                 // needs a type name.
                 string typeString = "object";
+                string elementBrackets = "";
                 if (!type.IsObjectType)
                 {
                     typeString = GetType(type.ElementType);
+                    // An array element's own brackets follow the sizes, e.g. "new double[7][]".
+                    int bracket = typeString.IndexOf('[');
+                    if (bracket >= 0)
+                    {
+                        elementBrackets = typeString.Substring(bracket);
+                        typeString = typeString.Substring(0, bracket);
+                    }
                 }
                 typeString = "new " + typeString + "[";
                 int[] dimension = type.Dimension;
@@ -83,17 +92,23 @@ namespace BaseTypes.CSharp
                         typeString += ',';
                     }
                 }
-                typeString += ']';
+                typeString += ']' + elementBrackets;
                 return typeString;
             }
-            // Concatenation turns null into an empty string instead of throwing.
-            string key = o + "";
+            // A string is written as a verbatim literal, its quotes doubled.
+            if (o is string)
+            {
+                return "@\"" + ((string)o).Replace("\"", "\"\"") + "\"";
+            }
+            // A null becomes an empty string instead of throwing; numbers keep the invariant
+            // decimal point.
+            string key = Convert.ToString(o, CultureInfo.InvariantCulture);
             if (defaultValue.ContainsKey(key))
             {
                 return defaultValue[key];
             }
 
-            // Any value not in the table is emitted as its ToString text unchanged.
+            // Any other value not in the table is emitted as its invariant text.
             return key;
         }
     }
