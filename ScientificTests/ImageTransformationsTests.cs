@@ -112,7 +112,6 @@ namespace ScientificTests
                     Find<Button>(form, "buttonAcceptPar").PerformClick();
                 }
                 Assert.Equal(0.25, transformer["c"]);
-                constants.Rows[1][1] = 0.25;
 
                 Find<TabControl>(form, "tabControlMain").SelectedIndex = 0;
                 Find<Button>(form, "buttonRefresh").PerformClick();
