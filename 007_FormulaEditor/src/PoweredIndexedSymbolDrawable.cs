@@ -192,7 +192,7 @@ namespace FormulaEditor
             Font font = italic ? PureDrawableSymbol.FontsItalic[level] : PureDrawableSymbol.FontsBold[level];
             // Height is one font height, placed symmetrically about the baseline y = 0 by the next
             // lines.
-            int deltaHeight = (int)(1.0 * font.Height);
+            int deltaHeight = font.Height;
             int width = (int)PureDrawableSymbol.Graphics.MeasureString(s, font).Width;
             pDrawable.RelativeRectangleX = 0;
             pDrawable.RelativeRectangleY = -deltaHeight / 2;

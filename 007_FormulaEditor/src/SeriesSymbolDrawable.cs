@@ -134,7 +134,7 @@ namespace FormulaEditor
             // Reads the font one level deeper; the last level keeps its own.
             Font ifont = PureDrawableSymbol.FontsBold[Math.Min(level + 1, PureDrawableSymbol.FontsBold.Length - 1)];
             g.DrawString(ind, ifont, PureDrawableSymbol.SymbolBrush,
-                x + w, y + (int)pDrawable.Font.Height / 2);
+                x + w, y + pDrawable.Font.Height / 2);
         }
 
         #endregion
@@ -145,8 +145,8 @@ namespace FormulaEditor
             Font font = PureDrawableSymbol.FontsBold[level];
             // The index font is one level deeper; the last level keeps its own.
             Font fontIndex = PureDrawableSymbol.FontsBold[Math.Min(level + 1, PureDrawableSymbol.FontsBold.Length - 1)];
-            int height = (int)(1.0 * font.Height);
-            int heightIndexed = (int)(1.0 * fontIndex.Height);
+            int height = font.Height;
+            int heightIndexed = fontIndex.Height;
             int width = (int)(PureDrawableSymbol.Graphics.MeasureString(s, font).Width);
             int w = 0;
             if (Count > 0)
@@ -215,7 +215,7 @@ namespace FormulaEditor
             int q = (int)(gr.MeasureString("i", pDrawable.Font).Width) / 2;
             gr.DrawString(s, pDrawable.Font, PureDrawableSymbol.SymbolBrush, q, 0);
             // The index is drawn in the lower half of the image, right after the symbol text.
-            gr.DrawString(Index.ToString(), PureDrawableSymbol.FontsBold[1], PureDrawableSymbol.SymbolBrush, q + width1, (int)(height / 2));
+            gr.DrawString(Index.ToString(), PureDrawableSymbol.FontsBold[1], PureDrawableSymbol.SymbolBrush, q + width1, height / 2);
             gr.Dispose();
             pen.Dispose();
             brush.Dispose();

@@ -117,7 +117,7 @@ namespace FormulaEditor
             // The subscript uses the next level's font; the last level keeps its own.
             Font ifont = PureDrawableSymbol.FontsBold[Math.Min(level + 1, PureDrawableSymbol.FontsBold.Length - 1)];
             g.DrawString(sub, ifont, PureDrawableSymbol.SymbolBrush,
-                x + w, y + (int)pDrawable.Font.Height / 2);
+                x + w, y + pDrawable.Font.Height / 2);
         }
 
         #endregion
@@ -127,7 +127,7 @@ namespace FormulaEditor
         {
             Font font = PureDrawableSymbol.FontsItalic[level];
             Font fontIndex = PureDrawableSymbol.FontsBold[Math.Min(level + 1, PureDrawableSymbol.FontsBold.Length - 1)];
-            int height = (int)(1.0 * font.Height);
+            int height = font.Height;
             // Width covers the symbol plus the subscript, so no room is added for children.
             int width = (int)(PureDrawableSymbol.Graphics.MeasureString(s, font).Width + PureDrawableSymbol.Graphics.MeasureString(sub, fontIndex).Width);
             pDrawable.RelativeRectangleX = 0;
@@ -174,7 +174,7 @@ namespace FormulaEditor
             gr.DrawRectangle(pen, 0, 0, width - 1, height - 1);
             int q = (int)(gr.MeasureString("i", pDrawable.Font).Width) / 2;
             gr.DrawString(s, pDrawable.Font, PureDrawableSymbol.SymbolBrush, q, 0);
-            gr.DrawString(sub, PureDrawableSymbol.FontsBold[1], PureDrawableSymbol.SymbolBrush, q + width1, (int)(height / 2));
+            gr.DrawString(sub, PureDrawableSymbol.FontsBold[1], PureDrawableSymbol.SymbolBrush, q + width1, height / 2);
             gr.Dispose();
             pen.Dispose();
             brush.Dispose();

@@ -418,7 +418,7 @@ namespace ImageTransformations
       foreach (string name in names)
       {
         // The initial values come from the transformer, not from the table.
-        double val = (double)transformer[name];
+        double val = transformer[name];
         dataTableConstants.Rows.Add (new object[]{name, val});
       }
     }
