@@ -18,16 +18,12 @@ namespace AstronomyDB
         static IDatabaseInterface aw = null;
         Dictionary<Guid, XmlElement> dic = new Dictionary<Guid, XmlElement>();
 
-        string treeString;
-  
         XmlDocument doc;
 
         AstronomyDataSetTableAdapters.QueriesTableAdapter ad;
         AstronomyDataSetTableAdapters.SelectBinaryTableAdapter bt;
         AstronomyDataSetTableAdapters.InsertBinaryTableAdapter idt;
         AstronomyDataSetTableAdapters.InsertBinaryNodeTableAdapter addn;
-
-        string server;
 
         string cs;
 

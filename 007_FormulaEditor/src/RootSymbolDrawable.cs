@@ -162,7 +162,6 @@ namespace FormulaEditor
 
         public void DrawOnComponent(Graphics g, Brush brush, Pen pen)
         {
-            Font font = italic ? PureDrawableSymbol.FontsItalic[level] : PureDrawableSymbol.FontsBold[level];
             Rectangle r = pDrawable.RectForShow;
             // Draws a fixed radical shape scaled to RectForShow: a tick, a drop, a rising slope
             // and a bar a third of the rect wide.
@@ -184,8 +183,6 @@ namespace FormulaEditor
         {
             int x = pDrawable.Position.X;
             int y = pDrawable.Position.Y;
-            MathFormulaDrawable child0 = this[0] as MathFormulaDrawable;
-            Rectangle rsub = child0.FullRelativeRectangle;
             Rectangle r = pDrawable.FullRelativeRectangle;
             // Draws the tick and the left stroke at x + 6 + w, down to the bottom of the full
             // rectangle.
@@ -258,11 +255,6 @@ namespace FormulaEditor
 
 		public void Prepare(FormulaEditorPerformer performer)
         {
-            Font f;
-            if (italic)
-                f = PureDrawableSymbol.FontsItalic[0];
-            else
-                f = PureDrawableSymbol.FontsBold[0];
             System.Windows.Forms.Control control = performer.EditControl;
             Graphics cGr = Graphics.FromHwnd(control.Handle);
             int height = (int)(1.2f * PureDrawableSymbol.FontsBold[0].Height);
